@@ -1,0 +1,17 @@
+using System;
+
+namespace ApiMibeVioWeb.InputModel
+{
+    /// <summary>
+    /// Web model for a card brand, identified by Guid and code.
+    /// </summary>
+    public class BandeiraCartaoWebInputModel : BaseWebInputModel
+    {
+        public Guid Ide { get; set; }
+        public int Codigo { get; set; }
+        public string Nome { get; set; }
+        public int Status { get; set; }
+        public DateTime DataAlteracao { get; set; }
+        public bool SaveWeb { get; set; }
+    }
+}

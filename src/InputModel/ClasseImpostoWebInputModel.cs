@@ -1,0 +1,17 @@
+using System;
+
+namespace ApiMibeVioWeb.InputModel
+{
+    /// <summary>
+    /// Web model for a tax class, identified by Guid and code.
+    /// </summary>
+    public class ClasseImpostoWebInputModel : BaseWebInputModel
+    {
+        public Guid Ide { get; set; }
+        public int Codigo { get; set; }
+        public string Nome { get; set; }
+        public DateTime DataAlteracao { get; set; }
+        public int Status { get; set; }
+        public bool SaveWeb { get; set; }
+    }
+}

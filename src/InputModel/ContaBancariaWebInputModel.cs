@@ -1,0 +1,26 @@
+using System;
+
+namespace ApiMibeVioWeb.InputModel
+{
+    /// <summary>
+    /// Bank account belonging to one branch; the bank is referenced by numeric code, and the branch
+    /// code and check digits travel as separate strings.
+    /// </summary>
+    public class ContaBancariaWebInputModel : BaseWebInputModel
+    {
+        public Guid Ide { get; set; }
+        public int Codigo { get; set; }
+        public int Filial__Codigo { get; set; }
+        public string Nome { get; set; }
+        public int Banco__Codigo { get; set; }
+        public string BancoDigito { get; set; }
+        public string Agencia { get; set; }
+        public string AgenciaDigito { get; set; }
+        public string Conta { get; set; }
+        public string ContaDigito { get; set; }
+        public bool Inativo { get; set; }
+        public DateTime DataAlteracao { get; set; }
+        public int Status { get; set; }
+        public bool SaveWeb { get; set; }
+    }
+}

@@ -1,0 +1,236 @@
+using System;
+
+namespace  ApiMibeVioWeb.InputModel
+{
+    /// <summary>
+    /// One line item of a sale, linked to its header through Movimento__Ide and ordered within it
+    /// by Linha, with the per-item tax figures.
+    /// </summary>
+    public class MovimentoProdutoWebInputModel : BaseWebInputModel
+    {
+        public System.Guid Ide { get; set; }
+        public string Tipo { get; set; }
+        public int Filial__Codigo { get; set; }
+        public int Sequencia { get; set; }
+        public System.Guid Movimento__Ide { get; set; }
+        public int Linha { get; set; }
+        /// <summary>
+        /// Each product is referenced twice, by text code and by Guid; both travel together and
+        /// nothing here keeps them consistent.
+        /// </summary>
+        public string Produto__Codigo { get; set; }
+        public System.Guid Produto__Ide { get; set; }
+        /// <summary>
+        /// Decimal avoids binary rounding in money and quantity figures; for example a Qtde of 3 at
+        /// a ValorUnit of 2.50 gives a product of exactly 7.50, where double could give a tiny
+        /// error.
+        /// </summary>
+        public decimal Qtde { get; set; }
+        public decimal ValorUnit { get; set; }
+        public decimal ValorTotal { get; set; }
+        /// <summary>
+        /// Discount as an amount, not a percentage, kept beside ValorTotal and ValorFinal; this
+        /// type does not compute ValorFinal from them, so the sender must send all three
+        /// consistent.
+        /// </summary>
+        public decimal DescValor { get; set; }
+        public decimal ValorFinal { get; set; }
+        public decimal BaseIcms { get; set; }
+        public decimal ValorIcms { get; set; }
+        public decimal BaseIcmsSt { get; set; }
+        public decimal ValorIcmsSt { get; set; }
+        public decimal ValorPis { get; set; }
+        public decimal ValorCofins { get; set; }
+        public decimal ValorAproxTrib { get; set; }
+        public string IcmsCst { get; set; }
+        public string PisCofinsSt { get; set; }
+        /// <summary>
+        /// CfopOriginal sits beside Cfop so the first value is kept when Cfop is later changed.
+        /// </summary>
+        public int Cfop { get; set; }
+        public int CfopOriginal { get; set; }
+        public decimal TotalCusto { get; set; }
+        public decimal IcmsPerc { get; set; }
+        public decimal PercCredIcms { get; set; }
+        public decimal ValorCredIcms { get; set; }
+        public decimal IcmsBcstMva { get; set; }
+        public decimal IcmsPercSt { get; set; }
+        public decimal ValorFrete { get; set; }
+        public decimal ValorOutro { get; set; }
+        public decimal BaseIpi { get; set; }
+        public decimal ValorIpi { get; set; }
+        public decimal BasePis { get; set; }
+        public decimal BaseCofins { get; set; }
+        public string Produto__Tipo { get; set; }
+        public decimal Comissao { get; set; }
+        public string Complemento { get; set; }
+        /// <summary>
+        /// These lowercase names keep the spelling of the matching tax fields; keep it, since
+        /// name-based serialization relies on it.
+        /// </summary>
+        public decimal vBcUfDest { get; set; }
+        public decimal vBcFcpUfDest { get; set; }
+        public decimal pFcpUfDest { get; set; }
+        public decimal pIcmsUfDest { get; set; }
+        public decimal pIcmsInter { get; set; }
+        public decimal pIcmsInterPart { get; set; }
+        public decimal vFcpUfDest { get; set; }
+        public decimal vIcmsUfDest { get; set; }
+        public decimal vIcmsUfRemet { get; set; }
+        public System.Guid Relacionado__Ide { get; set; }
+        public System.Guid TabelaPreco__Ide { get; set; }
+        /// <summary>
+        /// The salesperson appears as Vendedor__Codigo, Vendedor__Ide and VendedorCodigo; all three
+        /// are sent and none is derived from another here.
+        /// </summary>
+        public int Vendedor__Codigo { get; set; }
+        public bool SomaComissao { get; set; }
+        public string SaveMachineName { get; set; }
+        public string SaveVersao { get; set; }
+        public decimal ValorPromocao { get; set; }
+        public bool CalculaComissao { get; set; }
+        public int LiberarMovimento { get; set; }
+        public string SaveMachineMac { get; set; }
+        public decimal QtdeEstoqueAtual { get; set; }
+        public string MachineNameAlteracao { get; set; }
+        public string MachineMacAlteracao { get; set; }
+        public decimal vBcFcp { get; set; }
+        public decimal pFcp { get; set; }
+        public decimal vFcp { get; set; }
+        public decimal vBcFcpSt { get; set; }
+        public decimal pFcpSt { get; set; }
+        public decimal vFcpSt { get; set; }
+        public decimal vBcFcpStRet { get; set; }
+        public decimal pFcpStRet { get; set; }
+        public decimal vFcpStRet { get; set; }
+        public int CodEnqIpi { get; set; }
+        public decimal BaseIcmsStRet { get; set; }
+        public decimal ValorIcmsStRet { get; set; }
+        public decimal IcmsPercStRet { get; set; }
+        public string IpiCst { get; set; }
+        public string PisCst { get; set; }
+        public string CofinsCst { get; set; }
+        public decimal PisPerc { get; set; }
+        public decimal CofinsPerc { get; set; }
+        public int OrigemMercadoria { get; set; }
+        public string Csosn { get; set; }
+        /// <summary>
+        /// Integer codes for how the tax base is set; their allowed values are not enforced in this
+        /// type.
+        /// </summary>
+        public int modBc { get; set; }
+        public int modBCst { get; set; }
+        public decimal pRedBc { get; set; }
+        public decimal pRedBCst { get; set; }
+        public decimal vIcmsDeson { get; set; }
+        public int motDesIcms { get; set; }
+        public decimal vIcmsOp { get; set; }
+        public decimal pDif { get; set; }
+        public decimal vIcmsDif { get; set; }
+        public decimal IcmsBcMva { get; set; }
+        public decimal BaseIcmsStRetUfDest { get; set; }
+        public decimal ValorIcmsStRetUfDest { get; set; }
+        public decimal IcmsPercStRetUfDest { get; set; }
+        public string DctfNatRecPIS { get; set; }
+        public string DctfNatRecCofins { get; set; }
+        public System.Guid Vendedor__Ide { get; set; }
+        public System.DateTime DataLancamento { get; set; }
+        /// <summary>
+        /// Stock posting and reversal each have a flag plus who, when, machine and version fields;
+        /// a record that was never posted still carries Guid.Empty and DateTime.MinValue in those
+        /// fields.
+        /// </summary>
+        public bool EfetivadoEstoque { get; set; }
+        public System.DateTime EfetivadoEstoqueData { get; set; }
+        public System.Guid EfetivadoEstoquePor { get; set; }
+        public string EfetivadoEstoqueMachineMac { get; set; }
+        public string EfetivadoEstoqueMachineName { get; set; }
+        public string EfetivadoEstoqueVersao { get; set; }
+        public bool DesefetivadoEstoque { get; set; }
+        public System.DateTime DesefetivadoEstoqueData { get; set; }
+        public System.Guid DesefetivadoEstoquePor { get; set; }
+        public string DesefetivadoEstoqueMachineMac { get; set; }
+        public string DesefetivadoEstoqueMachineName { get; set; }
+        public string DesefetivadoEstoqueVersao { get; set; }
+        /// <summary>
+        /// Separate from EfetivadoEstoque, so the stock posting is tracked on its own for this
+        /// path.
+        /// </summary>
+        public bool EfetivadoEstoqueBridge { get; set; }
+        public bool DesefetivadoEstoqueBridge { get; set; }
+        public bool DiminuirIcmsDesonerado { get; set; }
+        public decimal IcmsEfetivoPercRedBc { get; set; }
+        public decimal IcmsEfetivoBc { get; set; }
+        public decimal IcmsEfetivoPerc { get; set; }
+        public decimal IcmsEfetivoValor { get; set; }
+        public bool AlteradoXml { get; set; }
+        public System.Guid AlteradoXmlPor { get; set; }
+        public string NatRecPisCofins { get; set; }
+        /// <summary>
+        /// Service tax block; each percentage has a matching amount field that is sent as given and
+        /// not recomputed here.
+        /// </summary>
+        public int IssCst { get; set; }
+        public int IssExigibilidade { get; set; }
+        public bool IssRetido { get; set; }
+        public decimal IssPerc { get; set; }
+        public decimal IssValor { get; set; }
+        public string IssProcessoSuspensao { get; set; }
+        public int IssCodigoDeducao { get; set; }
+        public string IssDeducao { get; set; }
+        public decimal IssPisPerc { get; set; }
+        public decimal IssCofinsPerc { get; set; }
+        public decimal IssInssPerc { get; set; }
+        public decimal IssIrPerc { get; set; }
+        public decimal IssCsllPerc { get; set; }
+        public decimal IssCppPerc { get; set; }
+        public decimal IssOutrasPerc { get; set; }
+        public decimal IssPisValor { get; set; }
+        public decimal IssCofinsValor { get; set; }
+        public decimal IssInssValor { get; set; }
+        public decimal IssIrValor { get; set; }
+        public decimal IssCsllValor { get; set; }
+        public decimal IssCppValor { get; set; }
+        public decimal IssOutrasValor { get; set; }
+        public decimal ValorDifal { get; set; }
+        public decimal ValorAntecipacaoIcms { get; set; }
+        public decimal ValorAproximadoTributosEstadual { get; set; }
+        public decimal ValorAproximadoTributosMunicipal { get; set; }
+        /// <summary>
+        /// Flag saying whether the ICMS ST amount adds into the total; the sum itself is not done
+        /// in this type.
+        /// </summary>
+        public bool IcmsStSomaTotal { get; set; }
+        public int Status { get; set; }
+        public bool InformarIcmsStDesonerado { get; set; }
+        public decimal ValorIcmsStDesonerado { get; set; }
+        public int MotDesIcmsSt { get; set; }
+        public decimal PercFcpDif { get; set; }
+        public decimal ValorFcpDif { get; set; }
+        public decimal ValorFcpEfet { get; set; }
+        public bool SomaPisSt { get; set; }
+        public bool SomaCofinsSt { get; set; }
+        public decimal BasePisSt { get; set; }
+        public decimal BaseCofinsSt { get; set; }
+        public decimal PisPercSt { get; set; }
+        public decimal CofinsPercSt { get; set; }
+        public decimal ValorPisSt { get; set; }
+        public decimal ValorCofinsSt { get; set; }
+        public bool SaveWeb { get; set; }
+        public int VendedorCodigo { get; set; }
+        public Guid TokenBridge { get; set; }
+        public DateTime DataAlteracao { get; set; }
+        /// <summary>
+        /// Interest and discount from the payment method, per item; the header's
+        /// FormaPagamentoTotalJuros and FormaPagamentoTotalDesconto carry the totals.
+        /// </summary>
+        public decimal FormaPagamentoJuros { get; set; }
+        public decimal FormaPagamentoDesconto { get; set; }
+        /// <summary>
+        /// Non-nullable, so an item that was not cancelled still has a value here,
+        /// DateTime.MinValue unless set.
+        /// </summary>
+        public DateTime CanceladoData { get; set; }
+        public Guid CanceladoFuncionario__Ide { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace ApiMibeVioWeb.ViewModel {
+	using ApiMibeVioWeb.Classes;
+	using System;
+
+	/// <summary>
+	/// Carries a single token Guid. An omitted token deserializes to Guid.Empty.
+	/// </summary>
+	public class PrivateTokenUserViewModel : BaseWebViewModel {
+
+		public System.Guid Token { get; set; }
+	}
+}
