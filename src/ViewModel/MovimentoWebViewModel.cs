@@ -1,4 +1,3 @@
-using ApiMibeVioWeb.Classes;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,3 @@
-using ApiMibeVioWeb.Classes;
 using System;
 
 namespace ApiMibeVioWeb.ViewModel

@@ -1,5 +1,4 @@
 namespace ApiMibeVioWeb.ViewModel {
-	using ApiMibeVioWeb.Classes;
 	using System;
 
 	/// <summary>

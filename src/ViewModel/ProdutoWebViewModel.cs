@@ -4,8 +4,8 @@ using Entity;
 namespace ApiMibeVioWeb.ViewModel
 {
     /// <summary>
-    /// Product record exchanged with the backend. The Subclasse, Familia, Grupo and Marca objects
-    /// must be set before their __Ide properties are read or written.
+    /// Product record exchanged with the backend. The Subclasse, Familia, Grupo and Marca __Ide
+    /// properties forward to their objects.
     /// </summary>
     public class ProdutoWebViewModel : BaseWebViewModel
     {
@@ -28,33 +28,33 @@ namespace ApiMibeVioWeb.ViewModel
         public SubclasseWebViewModel Subclasse { get; set; }
 
         /// <summary>
-        /// Forwards to Subclasse.Ide and throws NullReferenceException when Subclasse is null,
-        /// including when a deserializer writes this property first.
+        /// Forwards to Subclasse.Ide. With no Subclasse a read gives Guid.Empty and a write creates
+        /// one holding the value, as when a deserializer writes this property first.
         /// </summary>
         public Guid Subclasse__Ide
         {
-            get => Subclasse.Ide;
-            set => Subclasse.Ide = value;
+            get => Subclasse?.Ide ?? Guid.Empty;
+            set => (Subclasse ??= new SubclasseWebViewModel()).Ide = value;
         }
         public FamiliaWebViewModel Familia { get; set; }
 
         /// <summary>
-        /// Forwards to Familia.Ide, so Familia must not be null when this is accessed.
+        /// Forwards to Familia.Ide; with no Familia it reads Guid.Empty and a write creates one.
         /// </summary>
         public Guid Familia__Ide
         {
-            get => Familia.Ide;
-            set => Familia.Ide = value;
+            get => Familia?.Ide ?? Guid.Empty;
+            set => (Familia ??= new FamiliaWebViewModel()).Ide = value;
         }
         public GrupoWebViewModel Grupo { get; set; }
 
         /// <summary>
-        /// Forwards to Grupo.Ide, so Grupo must not be null when this is accessed.
+        /// Forwards to Grupo.Ide; with no Grupo it reads Guid.Empty and a write creates one.
         /// </summary>
         public Guid Grupo__Ide
         {
-            get => Grupo.Ide;
-            set => Grupo.Ide = value;
+            get => Grupo?.Ide ?? Guid.Empty;
+            set => (Grupo ??= new GrupoWebViewModel()).Ide = value;
         }
         public Marca Marca { get; set; }
 
@@ -63,8 +63,8 @@ namespace ApiMibeVioWeb.ViewModel
         /// </summary>
         public Guid Marca__Ide
         {
-            get => Marca.Ide;
-            set => Marca.Ide = value;
+            get => Marca?.Ide ?? Guid.Empty;
+            set => (Marca ??= new Marca()).Ide = value;
         }
         public Guid ClassificacaoMercadologica__Ide { get; set; }
         public bool ControlarEstoque { get; set; }

@@ -1,5 +1,4 @@
 using System;
-using Entity.Cadastro;
 
 namespace ApiMibeVioWeb.ViewModel
 {
