@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
-using Util.Collections;
 using Xunit;
 
 namespace ApiMibeVioWeb.Tests
