@@ -62,10 +62,12 @@ namespace BridgeServer
                     ? publicTokenView(request, token)
                     : refuse(401, "Public Token inválido."));
 
-            app.MapPost("/updateTable/bridge/removeUpdateTable", async (HttpRequest request) =>
+            // Every bridge route lets a request in only with a public token this stand-in issued.
+            var bridge = app.MapGroup("/").AddEndpointFilter(async (context, next) =>
+                authorized(context.HttpContext.Request) ? await next(context) : refuse(401, "Token de acesso inválido."));
+
+            bridge.MapPost("/updateTable/bridge/removeUpdateTable", async (HttpRequest request) =>
             {
-                if (!authorized(request))
-                    return refuse(401, "Token de acesso inválido.");
                 if (await readJson(request) is not JObject body)
                     return refuse(400, "O corpo da requisição não é JSON.");
                 var keys = new[] { "TableLocal", "FieldLocal", "PkLocal", "TableWeb", "FieldWeb", "PkWeb" };
@@ -75,28 +77,22 @@ namespace BridgeServer
                 return done($"{removed} registro(s) removido(s).");
             });
 
-            app.MapGet("/configuracao/bridge/tablePendenteUpload", (HttpRequest request) =>
+            bridge.MapGet("/configuracao/bridge/tablePendenteUpload", () =>
             {
-                if (!authorized(request))
-                    return refuse(401, "Token de acesso inválido.");
                 lock (store)
                     return json(records("configuracao").FirstOrDefault(pendingTable) ?? new JObject());
             });
 
-            app.MapGet("/configuracao/bridge/removeTabelaPendente", (HttpRequest request) =>
+            bridge.MapGet("/configuracao/bridge/removeTabelaPendente", () =>
             {
-                if (!authorized(request))
-                    return refuse(401, "Token de acesso inválido.");
                 int removed;
                 lock (store)
                     removed = records("configuracao").RemoveAll(pendingTable);
                 return done($"{removed} registro(s) removido(s).");
             });
 
-            app.MapMethods("/{name}/bridge", new[] { "POST", "PUT" }, async (HttpRequest request, string name) =>
+            bridge.MapMethods("/{name}/bridge", new[] { "POST", "PUT" }, async (HttpRequest request, string name) =>
             {
-                if (!authorized(request))
-                    return refuse(401, "Token de acesso inválido.");
                 var body = await readJson(request);
                 var received = body is JArray array ? array.OfType<JObject>().ToList() : body is JObject one ? new List<JObject> { one } : null;
                 if (received == null || (body is JArray && received.Count != body.Count()))
@@ -116,10 +112,8 @@ namespace BridgeServer
                 return done($"{received.Count} registro(s) gravado(s).");
             });
 
-            app.MapGet("/{name}/bridge", (HttpRequest request, string name) =>
+            bridge.MapGet("/{name}/bridge", (HttpRequest request, string name) =>
             {
-                if (!authorized(request))
-                    return refuse(401, "Token de acesso inválido.");
                 string start = request.Query["DataInicial"], end = request.Query["DataFinal"];
                 var byDate = start != null && end != null;
                 DateTime startDate = default, endDate = default;
@@ -130,10 +124,8 @@ namespace BridgeServer
                         !byDate || (tryDate(field(record, "DataAlteracao"), out var date) && date >= startDate && date <= endDate))));
             });
 
-            app.MapDelete("/{name}/bridge/{ide}", (HttpRequest request, string name, Guid ide) =>
+            bridge.MapDelete("/{name}/bridge/{ide}", (string name, Guid ide) =>
             {
-                if (!authorized(request))
-                    return refuse(401, "Token de acesso inválido.");
                 int removed;
                 lock (store)
                     removed = records(name).RemoveAll(record => BridgeService.ide(record) == ide);
