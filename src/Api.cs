@@ -76,7 +76,7 @@ namespace ApiMibeVioWeb
                     else if (method.Equals(HttpMethod.Put))
                         request = httpClient.PutAsync(uriRequest.ToString(), content).Result;
                     else if (method.Equals(HttpMethod.Get))
-                        request = httpClient.GetAsync(uriRequest.ToString()).Result;
+                        request = httpClient.SendAsync(new HttpRequestMessage(HttpMethod.Get, uriRequest.ToString()) { Content = content }).Result;
                     else if (method.Equals(HttpMethod.Delete))
                         request = httpClient.DeleteAsync(uriRequest.ToString()).Result;
                     else
@@ -118,7 +118,7 @@ namespace ApiMibeVioWeb
         {
             try
             {
-                HttpContent byteContent = new StringContent("");
+                HttpContent byteContent = null;
 
                 if (bodyRequest != null)
                 {
@@ -146,7 +146,7 @@ namespace ApiMibeVioWeb
             {
                 HttpContent byteContent = new StringContent("");
 
-                HttpClient httpClient = createHttpClient();
+                using HttpClient httpClient = createHttpClient();
                 using (HttpResponseMessage response = httpClient.GetAsync(uriRequest.ToString()).Result)
                 {
                     HttpContent httpContent = response.Content;

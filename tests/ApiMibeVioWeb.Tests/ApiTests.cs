@@ -5,9 +5,11 @@ using ApiMibeVioWeb.Provider;
 using ApiMibeVioWeb.ViewModel;
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace ApiMibeVioWeb.Tests
@@ -72,6 +74,37 @@ namespace ApiMibeVioWeb.Tests
                 provider.TIMEOUT = TimeSpan.FromSeconds(1);
 
                 Assert.Throws<TimeoutApiRequestException>(() => provider.post(new List<BancoWebInputModel>()));
+            }
+            finally
+            {
+                listener.Stop();
+            }
+        }
+
+        [Fact]
+        public async Task RequestGetSendsTheCallersBody()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            try
+            {
+                var received = Task.Run(() =>
+                {
+                    using var client = listener.AcceptTcpClient();
+                    var reader = new StreamReader(client.GetStream());
+                    var length = 0;
+                    for (var line = reader.ReadLine(); line != ""; line = reader.ReadLine())
+                        if (line.StartsWith("Content-Length:", StringComparison.OrdinalIgnoreCase))
+                            length = int.Parse(line.Substring(15));
+                    var body = new char[length];
+                    reader.ReadBlock(body, 0, length);
+                    client.GetStream().Write(Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: 2\r\nConnection: close\r\n\r\n{}"));
+                    return new string(body);
+                });
+                var api = new OpenApi("http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port, Guid.Empty);
+
+                api.requestGet<BaseWebViewModel, BancoWebInputModel>(new StringBuilder(api.UrlEndPoint + "/pix/bridge"), new BancoWebInputModel { Nome = "Caixa" });
+                Assert.Contains("\"Caixa\"", await received);
             }
             finally
             {
