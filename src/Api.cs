@@ -69,31 +69,31 @@ namespace ApiMibeVioWeb
 
                 try
                 {
-                    var request = new HttpResponseMessage();
+                    HttpResponseMessage response;
 
                     if (method.Equals(HttpMethod.Post))
-                        request = httpClient.PostAsync(uriRequest.ToString(), content).Result;
+                        response = httpClient.PostAsync(uriRequest.ToString(), content).Result;
                     else if (method.Equals(HttpMethod.Put))
-                        request = httpClient.PutAsync(uriRequest.ToString(), content).Result;
+                        response = httpClient.PutAsync(uriRequest.ToString(), content).Result;
                     else if (method.Equals(HttpMethod.Get))
-                        request = httpClient.SendAsync(new HttpRequestMessage(HttpMethod.Get, uriRequest.ToString()) { Content = content }).Result;
+                        response = httpClient.SendAsync(new HttpRequestMessage(HttpMethod.Get, uriRequest.ToString()) { Content = content }).Result;
                     else if (method.Equals(HttpMethod.Delete))
-                        request = httpClient.DeleteAsync(uriRequest.ToString()).Result;
+                        response = httpClient.DeleteAsync(uriRequest.ToString()).Result;
                     else
-                        request = httpClient.PatchAsync(uriRequest.ToString(), content).Result;
+                        response = httpClient.PatchAsync(uriRequest.ToString(), content).Result;
 
-                    using (request)
+                    using (response)
                     {
-                        HttpContent httpContent = request.Content;
+                        HttpContent httpContent = response.Content;
                         string bodyResponse = httpContent.ReadAsStringAsync().Result;
 
-                        if (request.IsSuccessStatusCode)
+                        if (response.IsSuccessStatusCode)
                         {
                             return getResponse<T>(bodyResponse) ?? new T();
                         }
 
                         var webViewModel = getResponse<ErrorViewModel>(bodyResponse);
-                        throw new ApiRequestException((int)request.StatusCode, webViewModel);
+                        throw new ApiRequestException((int)response.StatusCode, webViewModel);
                     }
                 }
                 catch (Exception exception)
