@@ -144,8 +144,6 @@ namespace ApiMibeVioWeb
         {
             try
             {
-                HttpContent byteContent = new StringContent("");
-
                 using HttpClient httpClient = createHttpClient();
                 using (HttpResponseMessage response = httpClient.GetAsync(uriRequest.ToString()).Result)
                 {
@@ -154,7 +152,6 @@ namespace ApiMibeVioWeb
 
                     if (response.IsSuccessStatusCode)
                     {
-                        var encabecalhos = response.Headers;
                         return getResponseList<T>(bodyResponse);
                     }
 
@@ -232,19 +229,14 @@ namespace ApiMibeVioWeb
             where T : BaseWebViewModel, new()
             where K : BaseWebInputModel, new()
         {
-
-
-            string valorbody = string.Empty;
-
             try
             {
                 HttpContent byteContent = new StringContent("");
 
                 if (bodyRequest != null)
                 {
-
-                    valorbody = JsonConvert.SerializeObject(bodyRequest);
-                    byteContent = new StringContent(valorbody, Encoding.UTF8, ContentType.Json.toStringDescription());
+                    var body = JsonConvert.SerializeObject(bodyRequest);
+                    byteContent = new StringContent(body, Encoding.UTF8, ContentType.Json.toStringDescription());
                 }
 
                 return makeRequest<T>(HttpMethod.Put, multiPartContent == null ? byteContent : multiPartContent, uriRequest);

@@ -46,7 +46,6 @@ namespace ApiMibeVioWeb.Model
         /// </summary>
         public static List<T> fromJsonList<T>(string jsonObject)
         {   
-            var strng = jsonObject;
             var deserializeSettings = new JsonSerializerSettings();
             deserializeSettings.TypeNameHandling = TypeNameHandling.None;
             deserializeSettings.ContractResolver = new Newtonsoft.Json.Serialization.CamelCasePropertyNamesContractResolver();
@@ -55,7 +54,7 @@ namespace ApiMibeVioWeb.Model
 
 
             return JsonConvert.DeserializeObject<List<T>>(
-                strng,
+                jsonObject,
                 deserializeSettings
             );
         }

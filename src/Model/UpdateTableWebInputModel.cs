@@ -40,7 +40,7 @@ namespace ApiMibeVioWeb.Model
         /// <returns>retona objeto que é utilizado para criar o request</returns>
         public UpdateTableWebInputModel createRequestForRemoveTableUpdate(UpdateTableWebInputModel updateTable)
         {
-            UpdateTableWebInputModel requestBaseUpdateTable = new UpdateTableWebInputModel
+            return new UpdateTableWebInputModel
             {
                 TableLocal = updateTable.TableLocal,
                 FieldLocal = updateTable.FieldLocal,
@@ -49,7 +49,6 @@ namespace ApiMibeVioWeb.Model
                 FieldWeb = updateTable.FieldWeb,
                 PkWeb = updateTable.PkWeb,
             };
-            return requestBaseUpdateTable;
         }
     }
 }
