@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using System.Collections.Generic;
-using
- System.Threading.Tasks;
+using System.Threading.Tasks;
 
 namespace ApiMibeVioWeb.Model
 {
@@ -16,7 +15,6 @@ namespace ApiMibeVioWeb.Model
             serializeSettings.MissingMemberHandling = MissingMemberHandling.Ignore;
             // Null properties are left out, so the service sees them as absent rather than null.
             serializeSettings.NullValueHandling = NullValueHandling.Ignore;
-            serializeSettings.MissingMemberHandling = MissingMemberHandling.Ignore;
             // Auto writes a type name only where the runtime type differs from the declared one.
             serializeSettings.TypeNameHandling = TypeNameHandling.Auto;
             serializeSettings.ContractResolver = new Newtonsoft.Json.Serialization.CamelCasePropertyNamesContractResolver();
